@@ -22,7 +22,14 @@ namespace NDEFDeo
 
     class MIREVIKNDEF
     {
-
+        //NDEF记录的TNF值，与cbTNFEx列表的顺序一致
+        public const byte NFC_NDEF_TNF_WKT = 0x01;
+        public const byte NFC_NDEF_TNF_MEDIA = 0x02;
+        public const byte NFC_NDEF_TNF_ABSOLUTE_URI = 0x03;
+        public const byte NFC_NDEF_TNF_EXT_RTD = 0x04;
+        public const byte NFC_NDEF_TNF_UNKNOWN = 0x05;
+        public const byte NFC_NDEF_TNF_UNCHANGED = 0x06;
+        public const byte NFC_NDEF_TNF_RESERVED = 0x07;
 
         public bool ReaderOnPC = false;
         //winform下，读写器默认已经处于运行状态，取端口编号为ReaderID。若要重启读写器，先调用 GetRFIDReader()，然后再调用 YW_NDEF_Initial()
