@@ -405,6 +405,7 @@ namespace NDEFDeo
             this.rbother.TabIndex = 2;
             this.rbother.Text = "其他小程序";
             this.rbother.UseVisualStyleBackColor = true;
+            this.rbother.CheckedChanged += new System.EventHandler(this.rbwechat_CheckedChanged);
             // 
             // rbalipay
             // 
@@ -415,6 +416,7 @@ namespace NDEFDeo
             this.rbalipay.TabIndex = 1;
             this.rbalipay.Text = "支付宝小程序";
             this.rbalipay.UseVisualStyleBackColor = true;
+            this.rbalipay.CheckedChanged += new System.EventHandler(this.rbwechat_CheckedChanged);
             // 
             // rbwechat
             // 
