@@ -20,7 +20,8 @@ namespace MIREVIK
         const int MaxMessageLength = 255;
         static readonly byte[] TagUID = { 0x04, 0x5A, 0x3C, 0x11, 0x82, 0x6D, 0x80 };
         static List<Record> records = new List<Record>();
-        static byte[] tagMemory = new byte[0];
+        // A blank tag holds an empty NDEF message.
+        static byte[] tagMemory = { 0x03, 0x00, 0xFE };
         static byte[] lastUID = new byte[0];
 
         public static int YW_USBHIDInitial()
@@ -151,10 +152,6 @@ namespace MIREVIK
         {
             lastUID = TagUID;
             records.Clear();
-            if (tagMemory.Length == 0)
-            {
-                return 0;
-            }
             int pos = 2;
             int length = tagMemory[1];
             if (length == 0xFF)
