@@ -68,6 +68,26 @@ public class Form1Tests : IDisposable
         return String.Format("{0}|{1}|{2}|{3}", tnf, uri, type, payload);
     }
 
+    // On 通用: Text "hello", URI 0x04 "tagdemo.example", MIME "hi" and External "x".
+    void AddGeneralRecords()
+    {
+        Set("edtPayload", "hello");
+        Click("button1");
+        Check("rbURI");
+        Assert.Equal("U", Get<TextBox>("edtType").Text);
+        Get<ComboBox>("cbURI").SelectedIndex = 4;
+        Set("edtPayload", "tagdemo.example");
+        Click("button1");
+        Check("rbMIME");
+        Set("edtType", "text/plain");
+        Set("edtPayload", "hi");
+        Click("button1");
+        Check("rbExt");
+        Set("edtType", "example.com:t");
+        Set("edtPayload", "x");
+        Click("button1");
+    }
+
     [Fact]
     public void StartFillsTheTnfAndUriLists()
     {
@@ -82,34 +102,18 @@ public class Form1Tests : IDisposable
     [Fact]
     public void GeneralTabAddsTextUriMimeAndExternalRecords()
     {
-        Set("edtPayload", "hello");
-        Click("button1");
+        AddGeneralRecords();
+        Check("rbText");
         Get<CheckBox>("cbHex").Checked = true;
         Set("edtPayload", "4869");
         Click("button1");
 
-        Check("rbURI");
-        Assert.Equal("U", Get<TextBox>("edtType").Text);
-        Get<ComboBox>("cbURI").SelectedIndex = 4;
-        Set("edtPayload", "tagdemo.example");
-        Click("button1");
-
-        Check("rbMIME");
-        Set("edtType", "text/plain");
-        Set("edtPayload", "hi");
-        Click("button1");
-
-        Check("rbExt");
-        Set("edtType", "example.com:t");
-        Set("edtPayload", "x");
-        Click("button1");
-
-        Assert.Equal(new[] { "T:hello", "T:4869", "U:https://tagdemo.example", "MIME:hi(text/plain)", "EXT:x(example.com:t)" }, List());
+        Assert.Equal(new[] { "T:hello", "U:https://tagdemo.example", "MIME:hi(text/plain)", "EXT:x(example.com:t)", "T:4869" }, List());
         Assert.Equal("1|0|T|hello", Held(0));
-        Assert.Equal("1|0|T|Hi", Held(1));
-        Assert.Equal("1|4|U|tagdemo.example", Held(2));
-        Assert.Equal("2|0|text/plain|hi", Held(3));
-        Assert.Equal("4|0|example.com:t|x", Held(4));
+        Assert.Equal("1|4|U|tagdemo.example", Held(1));
+        Assert.Equal("2|0|text/plain|hi", Held(2));
+        Assert.Equal("4|0|example.com:t|x", Held(3));
+        Assert.Equal("1|0|T|Hi", Held(4));
     }
 
     [Fact]
@@ -251,20 +255,7 @@ public class Form1Tests : IDisposable
     [Fact]
     public void WrittenRecordsReadBackByKind()
     {
-        Set("edtPayload", "hello");
-        Click("button1");
-        Check("rbURI");
-        Get<ComboBox>("cbURI").SelectedIndex = 4;
-        Set("edtPayload", "tagdemo.example");
-        Click("button1");
-        Check("rbMIME");
-        Set("edtType", "text/plain");
-        Set("edtPayload", "hi");
-        Click("button1");
-        Check("rbExt");
-        Set("edtType", "example.com:t");
-        Set("edtPayload", "x");
-        Click("button1");
+        AddGeneralRecords();
         Get<ComboBox>("cbTNFEx").SelectedIndex = 3;
         Set("edttypeEx", "https://tagdemo.example/a");
         Set("edtpayloadEx", "p");
