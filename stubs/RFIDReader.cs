@@ -107,14 +107,14 @@ namespace MIREVIK
             string type = System.Text.Encoding.UTF8.GetString(r.Type);
             int start = 0;
             URI = 0;
-            if (r.Tnf == 0x01 && type == "U" && r.Payload.Length > 0)
+            if (r.Tnf == 0x01 && type == "U")
             {
                 URI = r.Payload[0];
                 start = 1;
             }
-            else if (r.Tnf == 0x01 && type == "T" && r.Payload.Length > 0)
+            else if (r.Tnf == 0x01 && type == "T")
             {
-                start = Math.Min(r.Payload.Length, 1 + (r.Payload[0] & 0x3F));
+                start = 1 + (r.Payload[0] & 0x3F);
             }
             TNF = r.Tnf;
             TypeLength = (byte)r.Type.Length;
