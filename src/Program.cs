@@ -359,19 +359,19 @@ namespace NDEFDeo
                     result = 0x0001;//Open System
                     break;
                 case 1:
-                    result = 0x0002;//Shared Key
+                    result = 0x0002;//WPA-Personal
                     break;
                 case 2:
-                    result = 0x0004;//wpa-Personal
+                    result = 0x0004;//Shared Key
                     break;
                 case 3:
-                    result = 0x0008;//wpa-Enterprise
+                    result = 0x0008;//WPA-Enterprise
                     break;
                 case 4:
-                    result = 0x0010;//wpa2-Personal
+                    result = 0x0010;//WPA2-Enterprise
                     break;
                 case 5:
-                    result = 0x0020;//wp2-Enterprise
+                    result = 0x0020;//WPA2-Personal
                     break;
                 case 6:
                     result = 0x0022;
