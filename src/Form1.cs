@@ -194,7 +194,7 @@ namespace NDEFDeo
                 if (ndef.GetRecordEx(i, out TNF,out URI, out type, out payload))
                 {
                     lstNDEF.Items.Add(GetListString(TNF,URI, type, payload));
-                    AddLog(String.Format("rec#{4}:tnf={0},uri={1},type={2},payload={3}", TNF,URI, type, payload, (int)(i+1)));
+                    AddLog(String.Format("rec#{4}:tnf={0},uri={1},type={2},payload={3}", TNF,URI, type, payload, i + 1));
                 }
             }
             ndef.FreeRFIDReader();
