@@ -92,9 +92,8 @@ namespace NDEFDeo
         //添加NDEF消息记录。参数1，URI类型；参数2，消息内容。
         public int AddRecord(byte URI, string s)
         {
-            byte[] uri = System.Text.Encoding.UTF8.GetBytes(s);
-            int num = uri.Length;
-            return MIREVIK.RFIDReader.YW_NDEF_AddRecord(URI, num, uri);
+            byte[] data = System.Text.Encoding.UTF8.GetBytes(s);
+            return MIREVIK.RFIDReader.YW_NDEF_AddRecord(URI, data.Length, data);
         }
 
         public int AddRecordEx(byte TNF, byte uri, string type, string payload)
@@ -125,8 +124,7 @@ namespace NDEFDeo
         //添加NDEF消息记录。参数1，URI类型；参数2，消息内容（Hex）。
         public int AddRecordHex(byte URI, byte[] u)
         {
-            int num = u.Length;
-            return MIREVIK.RFIDReader.YW_NDEF_AddRecord(URI, num, u);
+            return MIREVIK.RFIDReader.YW_NDEF_AddRecord(URI, u.Length, u);
         }
 
         //清除所有已有的NDEF消息记录。
