@@ -98,11 +98,11 @@ namespace NDEFDeo
 
         public int AddRecordEx(byte TNF, byte uri, string type, string payload)
         {
-            byte[] uri1 = System.Text.Encoding.UTF8.GetBytes(type);
-            byte[] uri2 = System.Text.Encoding.UTF8.GetBytes(payload);
+            byte[] typebytes = System.Text.Encoding.UTF8.GetBytes(type);
+            byte[] payloadbytes = System.Text.Encoding.UTF8.GetBytes(payload);
             // The type length goes out as one byte, so the type is expected to encode to at most
             // 255 UTF-8 bytes.
-            return MIREVIK.RFIDReader.YW_NDEF_AddRecordEx(TNF, (byte)uri1.Length, uri1, uri, uri2.Length, uri2);
+            return MIREVIK.RFIDReader.YW_NDEF_AddRecordEx(TNF, (byte)typebytes.Length, typebytes, uri, payloadbytes.Length, payloadbytes);
         }
 
         //添加MIME类型的NDEF消息记录。参数1，MIME类型；参数2，消息内容。
@@ -182,9 +182,9 @@ namespace NDEFDeo
 
             if (MIREVIK.RFIDReader.YW_NDEF_GetRecord(Index, ref URI, ref Recordlen, RxBuff) > 0)
             {
-                byte[] getc = new byte[Recordlen];
-                Array.Copy(RxBuff, getc, Recordlen);
-                return getc;
+                byte[] record = new byte[Recordlen];
+                Array.Copy(RxBuff, record, Recordlen);
+                return record;
             }
             // A null result means the read failed, while a zero-length array means the record was
             // empty.
@@ -231,14 +231,14 @@ namespace NDEFDeo
             {
                 // An odd-length string drops its last character, so "ABC" gives { 0xAB }. Non-hex
                 // text or a null string is caught and returns null, and "" gives an empty array.
-                int num = s.Length >> 1;
-                byte[] num1 = new byte[num];
-                for (int i = 0; i < num; i++)
+                int count = s.Length >> 1;
+                byte[] bytes = new byte[count];
+                for (int i = 0; i < count; i++)
                 {
-                    num1[i] = Convert.ToByte(s.Substring(i * 2, 2), 16);
+                    bytes[i] = Convert.ToByte(s.Substring(i * 2, 2), 16);
                 }
 
-                return num1;
+                return bytes;
             }
             catch
             {
@@ -250,16 +250,16 @@ namespace NDEFDeo
 
         public string GetCardUID()
         {
-            byte[] u = new byte[20];
-            int l = MIREVIK.RFIDReader.YW_NDEF_GetCardUID(u);
+            byte[] uid = new byte[20];
+            int uidlen = MIREVIK.RFIDReader.YW_NDEF_GetCardUID(uid);
             // A negative length also ends up as "", because HexToStr then runs no iterations.
-            if (l == 0)
+            if (uidlen == 0)
             {
                 return "";
             }
             else
             {
-                return this.HexToStr(u, l);
+                return this.HexToStr(uid, uidlen);
             }
         }
 
